@@ -18,7 +18,7 @@ namespace Odstranovac_Diakritiky
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnDeleteDiacritics_Click(object sender, EventArgs e)
         {
             tbNewText.Text = RemoveDiacritics(tbOldText.Text);
         }
@@ -70,7 +70,7 @@ namespace Odstranovac_Diakritiky
             this.btnDeleteDiacritics.TabIndex = 0;
             this.btnDeleteDiacritics.Text = "Odstraň diakritiku";
             this.btnDeleteDiacritics.UseVisualStyleBackColor = true;
-            this.btnDeleteDiacritics.Click += new EventHandler(this.button1_Click);
+            this.btnDeleteDiacritics.Click += new EventHandler(this.btnDeleteDiacritics_Click);
             // 
             // tbOldText
             // 
